@@ -1,0 +1,282 @@
+using System;
+using System.Windows.Forms;
+
+namespace Unit_Conversion_length
+{
+    public partial class length : UserControl
+    {
+
+       
+
+        public length()
+        {
+            InitializeComponent();
+        }
+        private static int count(string str, char index)
+        {
+            int count = 0;
+            for (int i = 0; i < str.Length; i++)
+            {
+                
+                if (str[i] == index)
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+        private static string kx(TextBox textbox)
+        {
+            if (textbox.Text.IndexOf('.') < 0)
+            {
+                int num = count(textbox.Text, '0');
+                string str = textbox.Text.Replace("0", "");
+                str = str.Replace(".", "");
+                if (str.Length > 1 && !str[0].Equals('-'))
+                {
+                    str = str.Insert(1, ".");
+                }
+                else if ((str.Length > 2) && (str[0] == '-'))
+                {
+                    str = str.Insert(2, ".");
+                }
+                int num2 = textbox.Text.Length - 1;
+                return (str + "×10^" + num2);
+            }
+            if (textbox.Text.IndexOf('.') > 0)
+            {
+                int num3 = count(textbox.Text, '0');
+                string str2 = textbox.Text.Replace("0", "");
+                str2 = str2.Replace(".", "");
+                if (str2.Length > 1 && !str2[0].Equals('-'))
+                {
+                    str2 = str2.Insert(1, ".");
+                }
+                else if ((str2.Length > 2) && (str2[0] == '-'))
+                {
+                    str2 = str2.Insert(2, ".");
+                }
+                return (str2 + "×10^-" + num3);
+            }
+            return "错误的数字";
+        }
+        
+        private void 米转换_Click(object sender, EventArgs e)
+        {
+            Decimal 米 = new Decimal(0);
+            try
+            {
+                米 = Decimal.Parse(this.米.Text);
+                double num2 = (Double) Decimal.Parse(this.米.Text) / 1000;
+                千米.Text = num2.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+           
+            分米.Text = ((Double)米 * 10).ToString();
+            厘米.Text = ((Double)米 * 100).ToString();
+            毫米.Text = ((Double)米 * 1000).ToString();
+            微米.Text = ((Double)米 * 1000000).ToString();
+            纳米.Text = ((Double)米 * 1000000000).ToString();
+
+            km.Text = kx(千米);
+            m.Text = kx(this.米);
+            dm.Text=kx(分米);
+            cm.Text = kx(厘米);
+            mm.Text = kx(毫米);
+            μm.Text = kx(微米);
+            nm.Text = kx(纳米);
+
+        }
+
+        private void 千米转换_Click(object sender, EventArgs e)
+        {
+            
+            Decimal 千米 = new Decimal(0);
+            try
+            {
+                千米 =Decimal.Parse(this.千米.Text)*1000;
+                double num3 = (Double)千米;
+                this.米.Text = num3.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+          
+            分米.Text = ((Double)千米 * 10).ToString();
+            分米.Text = ((Double)千米 * 10).ToString();
+            厘米.Text = ((Double)千米 * 100).ToString();
+            毫米.Text = ((Double)千米 * 1000).ToString();
+            微米.Text = ((Double)千米 * 1000000).ToString();
+            纳米.Text = ((Double)千米 * 1000000000).ToString();
+
+            km.Text = kx(this.千米);
+            m.Text = kx(米);
+            dm.Text = kx(分米);
+            cm.Text = kx(厘米);
+            mm.Text = kx(毫米);
+            μm.Text = kx(微米);
+            nm.Text = kx(纳米);
+        }
+
+        private void 分米转换_Click(object sender, EventArgs e)
+        {
+            Decimal 分米 = new Decimal(0);
+            try
+            {
+                分米 = Decimal.Parse(this.分米.Text) / 10;
+                double num3 = (Double)分米;
+                this.米.Text = num3.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+           
+           千米.Text = ((Double)分米 /1000).ToString();
+            厘米.Text = ((Double)分米 * 100).ToString();
+            毫米.Text = ((Double)分米 * 1000).ToString();
+            微米.Text = ((Double)分米 * 1000000).ToString();
+            纳米.Text = ((Double)分米 * 1000000000).ToString();
+
+            km.Text = kx(千米);
+            m.Text = kx(米);
+            dm.Text = kx(this.分米);
+            cm.Text = kx(厘米);
+            mm.Text = kx(毫米);
+            μm.Text = kx(微米);
+            nm.Text = kx(纳米);
+
+        }
+
+        private void 厘米转换_Click(object sender, EventArgs e)
+        {
+            Decimal 厘米 = new Decimal(0);
+            try
+            {
+                厘米 = Decimal.Parse(this.厘米.Text) / 100;
+                double num3 = (Double)厘米;
+                this.米.Text = num3.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+           
+            千米.Text = ((Double)厘米 / 1000).ToString();
+            分米.Text = ((Double)厘米 * 10).ToString();
+            毫米.Text = ((Double)厘米 * 1000).ToString();
+            微米.Text = ((Double)厘米 * 1000000).ToString();
+            纳米.Text = ((Double)厘米 * 1000000000).ToString();
+
+            km.Text = kx(千米);
+           m.Text = kx(米);
+            dm.Text = kx(分米);
+            cm.Text = kx(this.厘米);
+            mm.Text = kx(毫米);
+            μm.Text = kx(微米);
+            nm.Text = kx(纳米);
+        }
+
+        private void 毫米转换_Click(object sender, EventArgs e)
+        {
+            Decimal 毫米 = new Decimal(0);
+            try
+            {
+               毫米 = Decimal.Parse(this.毫米.Text) / 1000;
+               double num3 = (Double)毫米;
+               this.米.Text = num3.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+          
+           千米.Text = ((Double)毫米 / 1000).ToString();
+            分米.Text = ((Double)毫米 * 10).ToString();
+            厘米.Text = ((Double)毫米 * 100).ToString();
+            微米.Text = ((Double)毫米 * 1000000).ToString();
+            纳米.Text = ((Double)毫米 * 1000000000).ToString();
+
+            km.Text = kx(千米);
+            m.Text = kx(米);
+            dm.Text = kx(分米);
+            cm.Text = kx(厘米);
+            mm.Text = kx(this.毫米);
+            μm.Text = kx(微米);
+            nm.Text = kx(纳米);
+        }
+
+        private void 微米转换_Click(object sender, EventArgs e)
+        {
+            Decimal 微米 = new Decimal(0);
+            try
+            {
+                微米 = Decimal.Parse(this.微米.Text) / 1000000;
+                double num3 = (Double)微米;
+                this.米.Text = num3.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+           
+          千米.Text = ((Double)微米 / 1000).ToString();
+            分米.Text = ((Double)微米 * 10).ToString();
+            厘米.Text = ((Double)微米 * 100).ToString();
+            毫米.Text = ((Double)微米 * 1000).ToString();
+            纳米.Text = ((Double)微米 * 1000000000).ToString();
+
+            km.Text = kx(千米);
+            m.Text = kx(米);
+            dm.Text = kx(分米);
+            cm.Text = kx(厘米);
+            mm.Text = kx(毫米);
+            μm.Text = kx(this.微米);
+            nm.Text = kx(纳米);
+        }
+
+        private void 纳米转换_Click(object sender, EventArgs e)
+        {
+            Decimal 纳米 = new Decimal(0);
+            try
+            {
+                纳米 = Decimal.Parse(this.纳米.Text) / 1000000000;
+                double num3 = (Double)纳米;
+                this.米.Text = num3.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("输入数字有误");
+                return;
+            }
+           
+           千米.Text = ((Double)纳米 / 1000).ToString();
+            分米.Text = ((Double)纳米 * 10).ToString();
+            厘米.Text = ((Double)纳米 * 100).ToString();
+            毫米.Text = ((Double)纳米 * 1000).ToString();
+            微米.Text = ((Double)纳米 * 1000000).ToString();
+
+            km.Text = kx(千米);
+            m.Text = kx(米);
+            dm.Text = kx(分米);
+            cm.Text = kx(厘米);
+            mm.Text = kx(毫米);
+            μm.Text = kx(微米);
+            nm.Text = kx(this.纳米);
+        }
+
+       
+    }
+
+
+}
