@@ -185,21 +185,21 @@ namespace Fraction
             {
                 case 1:
                     string[] fzfm;
-                    fzfm = 分数计算方法.Class1.分数加法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
+                    fzfm = 分数计算方法.FractionCalculator.分数加法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
                     txtoffz.Text = fzfm[0];
                     txtoffm.Text = fzfm[1];
                     fssf = 0;
                     break;
                 case 2:
                     string[] fzfm1;
-                    fzfm1 = 分数计算方法.Class1.分数减法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
+                    fzfm1 = 分数计算方法.FractionCalculator.分数减法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
                     txtoffz.Text = fzfm1[0];
                     txtoffm.Text = fzfm1[1];
                     fssf = 0;
                     break;
                 case 3:
                     string[] fzfm2;
-                    fzfm2 = 分数计算方法.Class1.分数乘法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
+                    fzfm2 = 分数计算方法.FractionCalculator.分数乘法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
                     txtoffz.Text = fzfm2[0];
                     txtoffm.Text = fzfm2[1];
                     fssf = 0;
@@ -208,7 +208,7 @@ namespace Fraction
                     fz2 = decimal.Parse(txtoffm.Text);
                     fm2 = decimal.Parse(txtoffz.Text);
                     string[] fzfm3;
-                    fzfm3 = 分数计算方法.Class1.分数乘法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
+                    fzfm3 = 分数计算方法.FractionCalculator.分数乘法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
                     txtoffz.Text = fzfm3[0];
                     txtoffm.Text = fzfm3[1];
                     fssf = 0;
@@ -240,7 +240,7 @@ namespace Fraction
                 fm1 = 0;
                 return;
             }
-            int gcd = 分数计算方法.Class1.约分计算((int)fz1, (int)fm1);
+            int gcd = 分数计算方法.FractionCalculator.约分计算((int)fz1, (int)fm1);
             fz1 = fz1 / (decimal)gcd;
             fm1 = fm1 / (decimal)gcd;
             txtoffz.Text = fz1.ToString();

@@ -1,3 +1,5 @@
+namespace 分数计算方法
+{
 public class FractionCalculator
 {
     public static int 约分计算(int m, int n)//辗转相除法
@@ -205,4 +207,5 @@ public class FractionCalculator
         fserr = (double)b / a;
         return fserr;
     }
+}
 }
