@@ -102,7 +102,6 @@ namespace Fraction
             0,
             -2147483648});
             this.txtoffz.Name = "txtoffz";
-            this.txtoffz.ReadOnly = true;
             this.txtoffz.Size = new System.Drawing.Size(120, 21);
             this.txtoffz.TabIndex = 41;
             // 
@@ -120,7 +119,6 @@ namespace Fraction
             0,
             -2147483648});
             this.txtoffm.Name = "txtoffm";
-            this.txtoffm.ReadOnly = true;
             this.txtoffm.Size = new System.Drawing.Size(120, 21);
             this.txtoffm.TabIndex = 40;
             // 

@@ -149,6 +149,11 @@ namespace Fraction
 
         private void 分数除法b_Click(object sender, EventArgs e)
         {
+            分数乘法b_Click(sender, e);
+            if (fssf == 3)
+            {
+                fssf = 4;
+            }
         }
 
         private void 分数计算_Click(object sender, EventArgs e)

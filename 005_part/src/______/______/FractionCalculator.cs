@@ -14,7 +14,7 @@ public class FractionCalculator
             temp = m % n;
             m = n;
             n = temp;
-        } while (temp > 0);//如果余数为0则退出；不为0则继续进行
+        } while (temp != 0);//如果余数为0则退出；不为0则继续进行
         if (n == 0)
         {
             return m;
