@@ -324,6 +324,7 @@ namespace Geometry
                         }
                     }
                     break;
+                case "等边三角形":
                 case "等腰直角三角形":
                     if (((x != 0) && (y != 0)) || ((x != 0) && (z != 0)) || ((y != 0) && (z != 0)))
                     {
@@ -356,20 +357,32 @@ namespace Geometry
                         if (y == 0)
                         {
                             y = z;
-                            SQRT = Math.Sqrt((z * z) / 2).ToString().Length - Math.Sqrt((z * z) / 2).ToString().IndexOf(".");
+                            SQRT = Math.Sqrt((x * x) / 2).ToString().Length - Math.Sqrt((x * x) / 2).ToString().IndexOf(".");
                             if ((不保留根号.Checked == true) || ((自动选择.Checked == true) && (SQRT < 1)))
                             {
-                                udofs2.Text = Math.Sqrt((z * z) / 2).ToString();
+                                udofs2.Text = Math.Sqrt((x * x) / 2).ToString();
                                 return;
                             }
                             else
                             {
-                                udofs2.Text = "√" + (z * z) / 2;
+                                udofs2.Text = "√" + (x * x) / 2;
                                 return;
                             }
                         }
                         z = y;
                     }
+                    else
+                    {
+                        y = Math.Max(y, z);//输入的直角边
+                        udofs2.Text = y.ToString();
+                        udofs3.Text = y.ToString();
+                        sf(0, y, y);
+                    }
+                    break;
+                case 0://等边三角形
+                    udofs1.Text = (x + y + z).ToString();
+                    udofs2.Text = udofs1.Text;
+                    udofs3.Text = udofs1.Text;
                     break;
                 default:
                     break;
