@@ -11,34 +11,28 @@ public class 几何Tests
         f.写("udofs3", s3);
     }
 
+    static string 边长(Form f, int 种类, string s1, string s2, string s3)
+    {
+        三角形(f, 种类, s1, s2, s3);
+        f.点("边长计算");
+        return f.读("udofs1") + " " + f.读("udofs2") + " " + f.读("udofs3");
+    }
+
     [Fact]
     public void 边长计算()
     {
         using (Form f = 窗口.打开(2))
         {
             f.找<RadioButton>("不保留根号").Checked = true;
-            三角形(f, 2, "", "3", "4");
-            f.点("边长计算");
-            Assert.Equal("5", f.读("udofs1"));
-            三角形(f, 2, "5", "3", "");
-            f.点("边长计算");
-            Assert.Equal("4", f.读("udofs3"));
-            三角形(f, 3, "2", "", "");
-            f.点("边长计算");
-            Assert.Equal("1.4142135623731", f.读("udofs2"));
-            三角形(f, 3, "", "", "1");
-            f.点("边长计算");
-            Assert.Equal("1.4142135623731 1 1", f.读("udofs1") + " " + f.读("udofs2") + " " + f.读("udofs3"));
+            Assert.Equal("5 3 4", 边长(f, 2, "", "3", "4"));
+            Assert.Equal("5 3 4", 边长(f, 2, "5", "3", ""));
+            Assert.Equal("2 1.4142135623731 ", 边长(f, 3, "2", "", ""));
+            Assert.Equal("1.4142135623731 1 1", 边长(f, 3, "", "", "1"));
             f.找<RadioButton>("保留根号").Checked = true;
-            三角形(f, 3, "2", "", "");
-            f.点("边长计算");
-            Assert.Equal("√2", f.读("udofs2"));
-            三角形(f, 3, "", "1", "");
-            f.点("边长计算");
-            Assert.Equal("√2", f.读("udofs1"));
-            三角形(f, 0, "", "3", "");
-            f.点("边长计算");
-            Assert.Equal("3 3", f.读("udofs1") + " " + f.读("udofs3"));
+            Assert.Equal("√25 3 4", 边长(f, 2, "", "3", "4"));
+            Assert.Equal("2 √2 ", 边长(f, 3, "2", "", ""));
+            Assert.Equal("√2 1 1", 边长(f, 3, "", "1", ""));
+            Assert.Equal("3 3 3", 边长(f, 0, "", "3", ""));
         }
     }
 
