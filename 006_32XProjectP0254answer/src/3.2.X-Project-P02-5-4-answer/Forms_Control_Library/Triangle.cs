@@ -299,7 +299,7 @@ namespace Forms_Control_Library
                 }
                 decimal ans;
                 ans = 180 - a - b;
-                if (ans != a && ans != b)
+                if (ans != a && ans != b && a != b)
                 {
                     a3.Text = "这不是等腰三角形";
                     return;
