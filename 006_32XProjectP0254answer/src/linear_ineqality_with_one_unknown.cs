@@ -129,6 +129,10 @@ namespace Forms_Control_Library
                     {
                         String forward;
                         forward = i.Substring(0, i.IndexOf("("));
+                        if (forward.Equals("+") || forward.Equals("-"))
+                        {
+                            forward += "1";
+                        }
                         String backward = i.Substring(i.IndexOf("("));
                         if (temp.Contains("x"))
                         {
@@ -148,7 +152,8 @@ namespace Forms_Control_Library
                             decimal last1 = decimal.Parse(forward.Replace("x", ""));
                             forward = (first1 * last1).ToString();
                         }
-                        result += 去除小括号(forward + backward);
+                        String 小括号 = 去除小括号(forward + backward);
+                        result += (小括号.StartsWith("-") ? "" : "+") + 小括号;
                     }
                     else
                     {
@@ -224,7 +229,6 @@ namespace Forms_Control_Library
                     String backward = i;
                     if (forward.Equals("-"))
                     {
-                        backward = backward.Remove(0, forward.Length);
                         forward = "-1";
                     }
                     if (forward.Equals("+"))
@@ -586,11 +590,11 @@ namespace Forms_Control_Library
             }
             String[] s = { "=", ">", "<", "≥", "≤" };
             String[] strs = str.Split(s, StringSplitOptions.RemoveEmptyEntries);
-            if (strs[0][0] != '+')
+            if (strs[0][0] != '+' && strs[0][0] != '-')
             {
                 strs[0] = strs[0].Insert(0,"+");
             }
-            if (strs[1][0] != '+')
+            if (strs[1][0] != '+' && strs[1][0] != '-')
             {
                 strs[1] = strs[1].Insert(0, "+");
             }
@@ -601,12 +605,12 @@ namespace Forms_Control_Library
             foreach(String i in left)
             {
                 String temp = 去括号(i);
-                leftResult += temp;
+                leftResult += (leftResult.Length == 0 || temp.StartsWith("-") ? "" : "+") + temp;
             }
             foreach(String i in right)
             {
                 String temp = 去括号(i);
-                rightResult += temp;
+                rightResult += (rightResult.Length == 0 || temp.StartsWith("-") ? "" : "+") + temp;
             }
             {
                 String result = leftResult + tag + rightResult;
