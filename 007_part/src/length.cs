@@ -12,53 +12,10 @@ namespace Unit_Conversion_length
         {
             InitializeComponent();
         }
-        private static int count(string str, char index)
-        {
-            int count = 0;
-            for (int i = 0; i < str.Length; i++)
-            {
-                
-                if (str[i] == index)
-                {
-                    count++;
-                }
-            }
-            return count;
-        }
+        // 科学计数法：a×10^n，1≤|a|<10
         private static string kx(TextBox textbox)
         {
-            if (textbox.Text.IndexOf('.') < 0)
-            {
-                int num = count(textbox.Text, '0');
-                string str = textbox.Text.Replace("0", "");
-                str = str.Replace(".", "");
-                if (str.Length > 1 && !str[0].Equals('-'))
-                {
-                    str = str.Insert(1, ".");
-                }
-                else if ((str.Length > 2) && (str[0] == '-'))
-                {
-                    str = str.Insert(2, ".");
-                }
-                int num2 = textbox.Text.Length - 1;
-                return (str + "×10^" + num2);
-            }
-            if (textbox.Text.IndexOf('.') > 0)
-            {
-                int num3 = count(textbox.Text, '0');
-                string str2 = textbox.Text.Replace("0", "");
-                str2 = str2.Replace(".", "");
-                if (str2.Length > 1 && !str2[0].Equals('-'))
-                {
-                    str2 = str2.Insert(1, ".");
-                }
-                else if ((str2.Length > 2) && (str2[0] == '-'))
-                {
-                    str2 = str2.Insert(2, ".");
-                }
-                return (str2 + "×10^-" + num3);
-            }
-            return "错误的数字";
+            return double.Parse(textbox.Text).ToString("0.##############E0").Replace("E", "×10^");
         }
         
         private void 米转换_Click(object sender, EventArgs e)
