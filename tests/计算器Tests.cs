@@ -25,6 +25,11 @@ public class 计算器Tests
             Assert.Equal("42", f.读("txtofcommon"));
             f.点("清空", "追加7", "除", "追加0", "计算");
             Assert.Equal("输入数字有误", f.读("txtofcommon"));
+            f.写("txtofcommon", "1234567890123456");
+            f.点("乘");
+            f.写("txtofcommon", "1234567890123456");
+            f.点("计算");
+            Assert.Equal("输入数字有误", f.读("txtofcommon"));
         }
     }
 

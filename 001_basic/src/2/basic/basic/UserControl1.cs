@@ -170,7 +170,15 @@ namespace basic
                     Builderoffz.Append(txtofcommon.Text);
                     break;
                 case 3: //乘
-                    txtofcommon.Text = (sz1 * sz2).ToString();
+                    try
+                    {
+                        txtofcommon.Text = (sz1 * sz2).ToString();
+                    }
+                    catch
+                    {
+                        txtofcommon.Text = "输入数字有误";
+                        break;
+                    }
                     Builderoffz.Remove(0, Builderoffz.Length);
                     Builderoffz.Append(txtofcommon.Text);
                     break;
@@ -193,6 +201,7 @@ namespace basic
         {
             txtofcommon.Text = "";
             Builderoffz.Remove(0, Builderoffz.Length);
+            sfofcommon = 0;
         }
 
         private void 负号_Click(object sender, EventArgs e)
@@ -245,6 +254,11 @@ namespace basic
             {
                 txtofcommon.Text = "输入数字有误";
                 sz1 = 0;
+                return;
+            }
+            if (sz1 < 0)
+            {
+                txtofcommon.Text = "输入数字有误";
                 return;
             }
             txtofcommon.Text = Math.Sqrt((double)sz1).ToString();
@@ -398,6 +412,7 @@ namespace basic
             余弦.Visible = true;
             正切.Visible = true;
 
+            平方.Enabled = true;
             立方.Enabled = true;
             平方根.Enabled = true;
             立方根.Enabled = true;
@@ -407,6 +422,7 @@ namespace basic
         {
             txtofcommon.Text = "";
             Builderoffz.Clear();
+            sfofcommon = 0;
         }
     }
 }

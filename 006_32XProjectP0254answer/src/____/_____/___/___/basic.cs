@@ -249,7 +249,15 @@ namespace basic
                         break;
                     case 3://乘法运算
 
-                        txtofcommon.Text = (sz1 * sz2).ToString();
+                        try
+                        {
+                            txtofcommon.Text = (sz1 * sz2).ToString();
+                        }
+                        catch
+                        {
+                            txtofcommon.Text = "输入数字有误";
+                            break;
+                        }
                         Builderoffz.Remove(0, Builderoffz.Length);
                         Builderoffz.Append(txtofcommon.Text);
                         break;
@@ -274,6 +282,7 @@ namespace basic
         {
             txtofcommon.Text = "";
             Builderoffz.Remove(0, Builderoffz.Length);
+            sfofcommon = 0;
         }
 
         private void 负号_Click(object sender, EventArgs e)
@@ -330,6 +339,11 @@ namespace basic
             {
                 txtofcommon.Text = "输入数字有误";
                 sz1 = 0;
+                return;
+            }
+            if (sz1 < 0)
+            {
+                txtofcommon.Text = "输入数字有误";
                 return;
             }
             txtofcommon.Text = Math.Sqrt((Double)sz1).ToString();
@@ -508,6 +522,7 @@ namespace basic
         {
             txtofcommon.Text = "";
             Builderoffz.Clear();
+            sfofcommon = 0;
         }
 
     }
