@@ -51,6 +51,8 @@ public class 分数Tests
             分数(f, 1, 4);
             f.点("转小数");
             Assert.Equal("0.25", f.读("txtdouble"));
+            Assert.Equal(new[] { "0", "1" }, 分数计算方法.FractionCalculator.通分计算(1, 2, 2, 4, true));
+            Assert.Equal(new[] { "2", "5" }, 分数计算方法.FractionCalculator.通分计算(3, 5, 1, 5, false));
         }
     }
 

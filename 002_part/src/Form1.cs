@@ -32,7 +32,7 @@ namespace Fraction
                 if (fm1 == 0)
                 {
                     txtoffz.Value = 0;
-                    txtoffz.Value = 0;
+                    txtoffm.Value = 0;
                     fssf = 0;
                     txtoffz.Text = "分母不能为零";
                     txtoffm.Text = "分母不能为零";
@@ -51,7 +51,7 @@ namespace Fraction
                 fz1 = 0;
                 fm1 = 0;
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
             }
         }
 
@@ -65,7 +65,7 @@ namespace Fraction
                 fz1 = 0;
                 fm1 = 0;
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
                 return;
             }
             try
@@ -74,11 +74,11 @@ namespace Fraction
                 fz1 = decimal.Parse(txtoffz.Text);
                 fm1 = decimal.Parse(txtoffm.Text);
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
                 if (fm1 == 0)
                 {
                     txtoffz.Value = 0;
-                    txtoffz.Value = 0;
+                    txtoffm.Value = 0;
                     fssf = 0;
                     txtoffz.Text = "分母不能为零";
                     txtoffm.Text = "分母不能为零";
@@ -93,7 +93,7 @@ namespace Fraction
                 txtoffz.Text = "错误的数字";
                 txtoffm.Text = "错误的数字";
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
                 fz1 = 0;
                 fm1 = 0;
             }
@@ -110,7 +110,7 @@ namespace Fraction
                 fz1 = 0;
                 fm1 = 0;
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
                 return;
             }
             try
@@ -121,7 +121,7 @@ namespace Fraction
                 if (fm1 == 0)
                 {
                     txtoffz.Value = 0;
-                    txtoffz.Value = 0;
+                    txtoffm.Value = 0;
                     fssf = 0;
                     txtoffz.Text = "分母不能为零";
                     txtoffm.Text = "分母不能为零";
@@ -131,7 +131,7 @@ namespace Fraction
 
                 }
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
             }
             catch
             {
@@ -141,7 +141,7 @@ namespace Fraction
                 fz1 = 0;
                 fm1 = 0;
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
             }
 
         }
@@ -165,7 +165,7 @@ namespace Fraction
                 if (fm2 == 0)
                 {
                     txtoffz.Value = 0;
-                    txtoffz.Value = 0;
+                    txtoffm.Value = 0;
                     fssf = 0;
                     txtoffz.Text = "分母不能为零";
                     txtoffm.Text = "分母不能为零";
@@ -183,7 +183,7 @@ namespace Fraction
                 fz2 = 0;
                 fm2 = 0;
                 txtoffz.Value = 0;
-                txtoffz.Value = 0;
+                txtoffm.Value = 0;
                 return;
             }
             switch (fssf)
@@ -212,6 +212,13 @@ namespace Fraction
                 case 4:
                     fz2 = decimal.Parse(txtoffm.Text);
                     fm2 = decimal.Parse(txtoffz.Text);
+                    if (fm2 == 0)
+                    {
+                        fssf = 0;
+                        txtoffz.Text = "除数不能为零";
+                        txtoffm.Text = "除数不能为零";
+                        return;
+                    }
                     string[] fzfm3;
                     fzfm3 = 分数计算方法.FractionCalculator.分数乘法((int)fz1, (int)fm1, (int)fz2, (int)fm2, yf);
                     txtoffz.Text = fzfm3[0];

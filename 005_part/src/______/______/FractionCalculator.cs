@@ -30,7 +30,7 @@ public class FractionCalculator
         if (b == d)
         {
             string[] MYR2 = new string[2];
-            MYR2[0] = a.ToString();
+            MYR2[0] = (a - c).ToString();
             MYR2[1] = b.ToString();
             return MYR2;
         }
@@ -41,7 +41,7 @@ public class FractionCalculator
         double myr = a * c2 - c * d2;
         if (约分结果)
         {
-            int 约分数 = 约分计算((int)a1, (int)myr);
+            int 约分数 = 约分计算((int)myr, (int)a1);
             a1 = a1 / (double)约分数;
             myr = myr / (double)约分数;
             string[] MYR = new string[2];
