@@ -8,7 +8,7 @@ public class 不等式Tests
     static string[] 解(Form f, string 题)
     {
         f.写("input", 题);
-        f.点("button4");
+        Assert.Null(f.消息("button4"));
         return f.读("output").Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
     }
 
@@ -21,6 +21,7 @@ public class 不等式Tests
             Assert.Equal("系数化为一,得:x≤-4", 解(f, "x-1≥2x+3").Last());
             Assert.Equal("系数化为一,得:x=2", 解(f, "x+1=3").Last());
             Assert.Equal("系数化为一,得:x<-2", 解(f, "-2x>4").Last());
+            Assert.Equal("系数化为一,得:x>0", 解(f, "2x>x").Last());
         }
     }
 
@@ -33,6 +34,7 @@ public class 不等式Tests
             Assert.Equal("系数化为一,得:x≤1.6666666666666666666666666667", 解(f, "2[x+2(x-1)]≤6").Last());
             Assert.Equal("系数化为一,得:x<1", 解(f, "-(2x-3)>1").Last());
             Assert.Equal("系数化为一,得:x>-3", 解(f, "-[x+1]<2").Last());
+            Assert.Equal("系数化为一,得:x=3", 解(f, "x+[x-1]=5").Last());
         }
     }
 

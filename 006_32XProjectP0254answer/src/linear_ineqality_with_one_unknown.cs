@@ -89,6 +89,10 @@ namespace Forms_Control_Library
                 }
                 catch
                 {
+                    if (temp.IndexOfAny(new char[] { '{', '[', '(' }) >= 0)
+                    {
+                        throw;//括号没有闭合
+                    }
                     break;
                 }
             }
@@ -114,6 +118,10 @@ namespace Forms_Control_Library
                 if (temp.Equals("-"))
                 {
                     temp = "-1";
+                }
+                if (temp.Equals("+"))
+                {
+                    temp = "1";
                 }
                 str = str.Remove(0, temp.Length);
                 if (str.Contains("[("))
@@ -401,6 +409,10 @@ namespace Forms_Control_Library
                     right += i;
                 }
             }
+            if (right.Equals(""))
+            {
+                right = "0";
+            }
             {
                 String result = left + tag + right;
                 result = result.Replace("-1x", "-x");
@@ -462,7 +474,7 @@ namespace Forms_Control_Library
                 rightD += decimal.Parse(i);
             }
             {
-                String result = leftS + tag + rightD;
+                String result = "+" + leftS + tag + rightD;
                 result = result.Replace("-1x", "-x");
                 result = result.Replace("+1x", "+x");
                 if (result.StartsWith("+"))
@@ -619,11 +631,13 @@ namespace Forms_Control_Library
                 {
                     output.Text += "去括号,得:" + result + "\r\n";
                 }
+                str = result;//与上一步比较
                 result = 移项(result);
                 if (!result.Equals(str))
                 {
                     output.Text += "移项,得:" + result + "\r\n";
                 }
+                str = result;
                 result = 合并同类项(result);
                 if (!result.Equals(str))
                 {

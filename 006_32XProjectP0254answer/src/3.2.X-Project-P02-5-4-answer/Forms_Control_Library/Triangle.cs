@@ -127,7 +127,7 @@ namespace Forms_Control_Library
                 }
 
                 // 输出
-                this.s3.Text = a1 + "或" + a2;
+                this.s3.Text = (a == b) ? a1 : a1 + "或" + a2;
                 return;
            }
 
@@ -267,6 +267,11 @@ namespace Forms_Control_Library
                         MessageBox.Show("角度必须大于0");
                         return;
                     }
+                    if (x >= 90)
+                    {
+                        MessageBox.Show("角度必须小于90");
+                        return;
+                    }
                 }
                 catch
                 {
@@ -299,6 +304,11 @@ namespace Forms_Control_Library
                 }
                 decimal ans;
                 ans = 180 - a - b;
+                if (ans <= 0)
+                {
+                    MessageBox.Show("两角之和必须小于180");
+                    return;
+                }
                 if (ans != a && ans != b && a != b)
                 {
                     a3.Text = "这不是等腰三角形";
@@ -330,6 +340,11 @@ namespace Forms_Control_Library
             }
             decimal ans2;
             ans2 = 180 - x1 - x2;
+            if (ans2 <= 0)
+            {
+                MessageBox.Show("两角之和必须小于180");
+                return;
+            }
             a3.Text = ans2.ToString();
         }
 
@@ -357,6 +372,11 @@ namespace Forms_Control_Library
             }
             decimal p;
             p = (a + b + c) / 2;
+            if (p <= a || p <= b || p <= c)
+            {
+                MessageBox.Show("不能构成三角形");
+                return;
+            }
             double ans;
             ans = Math.Sqrt((double)(p * (p - a) * (p - b) * (p - c)));
             s.Text = ans.ToString();
