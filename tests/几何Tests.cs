@@ -26,13 +26,15 @@ public class 几何Tests
             f.找<RadioButton>("不保留根号").Checked = true;
             Assert.Equal("5 3 4", 边长(f, 2, "", "3", "4"));
             Assert.Equal("5 3 4", 边长(f, 2, "5", "3", ""));
-            Assert.Equal("2 1.4142135623731 ", 边长(f, 3, "2", "", ""));
+            Assert.Equal("2 1.4142135623731 1.4142135623731", 边长(f, 3, "2", "", ""));
             Assert.Equal("1.4142135623731 1 1", 边长(f, 3, "", "", "1"));
             f.找<RadioButton>("保留根号").Checked = true;
             Assert.Equal("√25 3 4", 边长(f, 2, "", "3", "4"));
-            Assert.Equal("2 √2 ", 边长(f, 3, "2", "", ""));
+            Assert.Equal("2 √2 √2", 边长(f, 3, "2", "", ""));
             Assert.Equal("√2 1 1", 边长(f, 3, "", "1", ""));
             Assert.Equal("3 3 3", 边长(f, 0, "", "3", ""));
+            f.找<RadioButton>("自动选择").Checked = true;
+            Assert.Equal("1.4142135623731 1 1", 边长(f, 3, "1.4142135623731", "", ""));
         }
     }
 
@@ -80,6 +82,10 @@ public class 几何Tests
             f.写("ud_sl", "3");
             f.点("正方体计算");
             Assert.Equal("54 27", f.读("ud_ss") + " " + f.读("ud_st"));
+            f.写("ud_sl", "");
+            f.写("ud_ss", "");
+            f.点("正方体计算");
+            Assert.Equal(" 27", f.读("ud_ss") + " " + f.读("ud_st"));
         }
     }
 

@@ -322,11 +322,16 @@ namespace Geometry
                             MessageBox.Show("输入不允许是负数或零");
                             return;
                         }
+                        if ((x != 0) && ((x <= y) || (x <= z)))
+                        {
+                            MessageBox.Show("斜边必须大于直角边");
+                            return;
+                        }
                     }
                     break;
                 case "等边三角形":
                 case "等腰直角三角形":
-                    if (((x != 0) && (y != 0)) || ((x != 0) && (z != 0)) || ((y != 0) && (z != 0)))
+                    if (((!udofs1.Text.Equals("")) && (!udofs2.Text.Equals(""))) || ((!udofs1.Text.Equals("")) && (!udofs3.Text.Equals(""))) || ((!udofs2.Text.Equals("")) && (!udofs3.Text.Equals(""))))
                     {
                         MessageBox.Show("只需输入一边的长");
                         return;
@@ -357,15 +362,17 @@ namespace Geometry
                         if (y == 0)
                         {
                             y = z;
-                            SQRT = Math.Sqrt((x * x) / 2).ToString().Length - Math.Sqrt((x * x) / 2).ToString().IndexOf(".");
-                            if ((不保留根号.Checked == true) || ((自动选择.Checked == true) && (SQRT < 1)))
+                            SQRT = (Math.Sqrt((x * x) / 2).ToString().Length - 1) - Math.Sqrt((x * x) / 2).ToString().IndexOf(".");
+                            if ((不保留根号.Checked == true) || ((自动选择.Checked == true) && (SQRT <= 10)))
                             {
                                 udofs2.Text = Math.Sqrt((x * x) / 2).ToString();
+                                udofs3.Text = udofs2.Text;
                                 return;
                             }
                             else
                             {
                                 udofs2.Text = "√" + (x * x) / 2;
+                                udofs3.Text = udofs2.Text;
                                 return;
                             }
                         }
@@ -495,8 +502,11 @@ namespace Geometry
                     return;
                 }
             }
-            this.ud_ss.Text = (x * x * 6).ToString();
-            this.ud_st.Text = (x * x * x).ToString();
+            if (!ud_sl.Text.Equals(""))
+            {
+                this.ud_ss.Text = (x * x * 6).ToString();
+                this.ud_st.Text = (x * x * x).ToString();
+            }
         }
 
         private void 内角计算_Click(object sender, EventArgs e)
@@ -524,6 +534,11 @@ namespace Geometry
                     MessageBox.Show("输入不允许是负数或零");
                     return;
                 }
+            }
+            if (x + y + z >= 180)
+            {
+                MessageBox.Show("两角之和必须小于180");
+                return;
             }
             if (udofa1.Text.Equals(""))
             {
