@@ -20,12 +20,11 @@ namespace Unit_Conversion_length
         
         private void 米转换_Click(object sender, EventArgs e)
         {
-            Decimal 米 = new Decimal(0);
+            Decimal 米 = 0;
             try
             {
                 米 = Decimal.Parse(this.米.Text);
-                double num2 = (Double) Decimal.Parse(this.米.Text) / 1000;
-                千米.Text = num2.ToString();
+                千米.Text = ((Double)米 / 1000).ToString();
             }
             catch
             {
@@ -52,12 +51,11 @@ namespace Unit_Conversion_length
         private void 千米转换_Click(object sender, EventArgs e)
         {
             
-            Decimal 千米 = new Decimal(0);
+            Decimal 千米 = 0;
             try
             {
                 千米 =Decimal.Parse(this.千米.Text)*1000;
-                double num3 = (Double)千米;
-                this.米.Text = num3.ToString();
+                this.米.Text = ((Double)千米).ToString();
             }
             catch
             {
@@ -65,7 +63,6 @@ namespace Unit_Conversion_length
                 return;
             }
           
-            分米.Text = ((Double)千米 * 10).ToString();
             分米.Text = ((Double)千米 * 10).ToString();
             厘米.Text = ((Double)千米 * 100).ToString();
             毫米.Text = ((Double)千米 * 1000).ToString();
@@ -83,12 +80,11 @@ namespace Unit_Conversion_length
 
         private void 分米转换_Click(object sender, EventArgs e)
         {
-            Decimal 分米 = new Decimal(0);
+            Decimal 分米 = 0;
             try
             {
                 分米 = Decimal.Parse(this.分米.Text) / 10;
-                double num3 = (Double)分米;
-                this.米.Text = num3.ToString();
+                this.米.Text = ((Double)分米).ToString();
             }
             catch
             {
@@ -114,12 +110,11 @@ namespace Unit_Conversion_length
 
         private void 厘米转换_Click(object sender, EventArgs e)
         {
-            Decimal 厘米 = new Decimal(0);
+            Decimal 厘米 = 0;
             try
             {
                 厘米 = Decimal.Parse(this.厘米.Text) / 100;
-                double num3 = (Double)厘米;
-                this.米.Text = num3.ToString();
+                this.米.Text = ((Double)厘米).ToString();
             }
             catch
             {
@@ -144,12 +139,11 @@ namespace Unit_Conversion_length
 
         private void 毫米转换_Click(object sender, EventArgs e)
         {
-            Decimal 毫米 = new Decimal(0);
+            Decimal 毫米 = 0;
             try
             {
                毫米 = Decimal.Parse(this.毫米.Text) / 1000;
-               double num3 = (Double)毫米;
-               this.米.Text = num3.ToString();
+               this.米.Text = ((Double)毫米).ToString();
             }
             catch
             {
@@ -174,12 +168,11 @@ namespace Unit_Conversion_length
 
         private void 微米转换_Click(object sender, EventArgs e)
         {
-            Decimal 微米 = new Decimal(0);
+            Decimal 微米 = 0;
             try
             {
                 微米 = Decimal.Parse(this.微米.Text) / 1000000;
-                double num3 = (Double)微米;
-                this.米.Text = num3.ToString();
+                this.米.Text = ((Double)微米).ToString();
             }
             catch
             {
@@ -204,12 +197,11 @@ namespace Unit_Conversion_length
 
         private void 纳米转换_Click(object sender, EventArgs e)
         {
-            Decimal 纳米 = new Decimal(0);
+            Decimal 纳米 = 0;
             try
             {
                 纳米 = Decimal.Parse(this.纳米.Text) / 1000000000;
-                double num3 = (Double)纳米;
-                this.米.Text = num3.ToString();
+                this.米.Text = ((Double)纳米).ToString();
             }
             catch
             {
