@@ -253,8 +253,8 @@ namespace Fraction
                 return;
             }
             int gcd = 分数计算方法.FractionCalculator.约分计算((int)fz1, (int)fm1);
-            fz1 = fz1 / (decimal)gcd;
-            fm1 = fm1 / (decimal)gcd;
+            fz1 = fz1 / gcd;
+            fm1 = fm1 / gcd;
             txtoffz.Text = fz1.ToString();
             txtoffm.Text = fm1.ToString();
             txtoffm.Value = fm1;

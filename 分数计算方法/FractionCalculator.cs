@@ -29,10 +29,10 @@ public class FractionCalculator
     {
         if (b == d)
         {
-            string[] MYR2 = new string[2];
-            MYR2[0] = (a - c).ToString();
-            MYR2[1] = b.ToString();
-            return MYR2;
+            string[] 结果 = new string[2];
+            结果[0] = (a - c).ToString();
+            结果[1] = b.ToString();
+            return 结果;
         }
 
         double a1 = b * d;
@@ -42,19 +42,19 @@ public class FractionCalculator
         if (约分结果)
         {
             int 约分数 = 约分计算((int)myr, (int)a1);
-            a1 = a1 / (double)约分数;
-            myr = myr / (double)约分数;
-            string[] MYR = new string[2];
-            MYR[0] = myr.ToString();
-            MYR[1] = a1.ToString();
-            return MYR;
+            a1 = a1 / 约分数;
+            myr = myr / 约分数;
+            string[] 结果 = new string[2];
+            结果[0] = myr.ToString();
+            结果[1] = a1.ToString();
+            return 结果;
         }
         else
         {
-            string[] MYR1 = new string[2];
-            MYR1[0] = myr.ToString();
-            MYR1[1] = a1.ToString();
-            return MYR1;
+            string[] 结果 = new string[2];
+            结果[0] = myr.ToString();
+            结果[1] = a1.ToString();
+            return 结果;
         }
     }
 
@@ -67,21 +67,17 @@ public class FractionCalculator
             int 约分数 = 约分计算(ac, bd);
             ac = ac / 约分数;
             bd = bd / 约分数;
-            string PSE = ac.ToString();
-            string SQL = bd.ToString();
-            string[] MyR1 = new string[2];
-            MyR1[0] = PSE;
-            MyR1[1] = SQL;
-            return MyR1;
+            string[] 结果 = new string[2];
+            结果[0] = ac.ToString();
+            结果[1] = bd.ToString();
+            return 结果;
         }
         else
         {
-            string PSE0 = ac.ToString();
-            string SQL0 = bd.ToString();
-            string[] MyR2 = new string[2];
-            MyR2[0] = PSE0;
-            MyR2[1] = SQL0;
-            return MyR2;
+            string[] 结果 = new string[2];
+            结果[0] = ac.ToString();
+            结果[1] = bd.ToString();
+            return 结果;
         }
     }
 
@@ -90,55 +86,46 @@ public class FractionCalculator
         if (b != d)
         {
             double 最小公倍数 = b * d;
-            double val1 = 最小公倍数 / (double)b;
-            double val2 = 最小公倍数 / (double)d;
+            double val1 = 最小公倍数 / b;
+            double val2 = 最小公倍数 / d;
             double result = a * val1 + c * val2;
             if (约分结果)
             {
-                int my1 = (int)result;
-                int my2 = (int)最小公倍数;
-                int 约分数 = 约分计算(my1, my2);
+                int 约分数 = 约分计算((int)result, (int)最小公倍数);
                 double s1 = result / 约分数;
-                string rr = s1.ToString();
                 double s2 = 最小公倍数 / 约分数;
-                string rr1 = s2.ToString();
-                string[] MYR = new string[2];
-                MYR[0] = rr;
-                MYR[1] = rr1;
-                return MYR;
+                string[] 结果 = new string[2];
+                结果[0] = s1.ToString();
+                结果[1] = s2.ToString();
+                return 结果;
             }
             else
             {
-                string rr = result.ToString();
-                string rr1 = 最小公倍数.ToString();
-                string[] MYR1 = new string[2];
-                MYR1[0] = rr;
-                MYR1[1] = rr1;
-                return MYR1;
+                string[] 结果 = new string[2];
+                结果[0] = result.ToString();
+                结果[1] = 最小公倍数.ToString();
+                return 结果;
             }
         }
         else
         {
-            int v = (a + c);
-            string rr2 = v.ToString();
             if (约分结果)
             {
                 int s1 = a + c;
                 int 约分数 = 约分计算(a + c, d);
                 s1 /= 约分数;
                 d /= 约分数;
-                string[] MYR = new string[2];
-                MYR[0] = s1.ToString();
-                MYR[1] = d.ToString();
-                return MYR;
+                string[] 结果 = new string[2];
+                结果[0] = s1.ToString();
+                结果[1] = d.ToString();
+                return 结果;
             }
             else
             {
-                string rr1 = d.ToString();
-                string[] MYR1 = new string[2];
-                MYR1[0] = rr2;
-                MYR1[1] = rr1;
-                return MYR1;
+                string[] 结果 = new string[2];
+                结果[0] = (a + c).ToString();
+                结果[1] = d.ToString();
+                return 结果;
             }
         }
     }
@@ -153,59 +140,48 @@ public class FractionCalculator
             double result = a * val1 - c * val2;
             if (约分结果)
             {
-                int my1 = (int)result;
-                int my2 = (int)最小公倍数;
-                int return1 = 约分计算(my1, my2);
-                double ss1 = result / return1;
-                string rr = ss1.ToString();
-                double ss2 = 最小公倍数 / return1;
-                string rr1 = ss2.ToString();
-                string[] MYR = new string[2];
-                MYR[0] = rr;
-                MYR[1] = rr1;
-                return MYR;
+                int 约分数 = 约分计算((int)result, (int)最小公倍数);
+                double s1 = result / 约分数;
+                double s2 = 最小公倍数 / 约分数;
+                string[] 结果 = new string[2];
+                结果[0] = s1.ToString();
+                结果[1] = s2.ToString();
+                return 结果;
             }
             else
             {
-                string rr = result.ToString();
-                string rr1 = 最小公倍数.ToString();
-                string[] MYR1 = new string[2];
-                MYR1[0] = rr;
-                MYR1[1] = rr1;
-                return MYR1;
+                string[] 结果 = new string[2];
+                结果[0] = result.ToString();
+                结果[1] = 最小公倍数.ToString();
+                return 结果;
             }
         }
         else
         {
-            int v = (a - c);
-            string rr2 = v.ToString();
             if (约分结果)
             {
                 int s1 = a - c;
                 int 约分数 = 约分计算(a - c, d);
                 s1 /= 约分数;
                 d /= 约分数;
-                string[] MYR = new string[2];
-                MYR[0] = s1.ToString();
-                MYR[1] = d.ToString();
-                return MYR;
+                string[] 结果 = new string[2];
+                结果[0] = s1.ToString();
+                结果[1] = d.ToString();
+                return 结果;
             }
             else
             {
-                string rr1 = d.ToString();
-                string[] MYR1 = new string[2];
-                MYR1[0] = rr2;
-                MYR1[1] = rr1;
-                return MYR1;
+                string[] 结果 = new string[2];
+                结果[0] = (a - c).ToString();
+                结果[1] = d.ToString();
+                return 结果;
             }
         }
     }
 
     public static double 转小数(int a, int b)
     {
-        double fserr;
-        fserr = (double)b / a;
-        return fserr;
+        return (double)b / a;
     }
 }
 }
