@@ -54,10 +54,9 @@ namespace Geometry
             {
                 if (a == 0)
                 {
-                    double S1 = (Math.Sqrt(c * c + b * b));
-                    string s2 = S1.ToString();
-                    int s1 = (s2.Length - 1) - s2.IndexOf(".");
-                    if (s1 > 10)
+                    string s2 = Math.Sqrt(c * c + b * b).ToString();
+                    int 小数位数 = (s2.Length - 1) - s2.IndexOf(".");
+                    if (小数位数 > 10)
                     {
                         udofs1.Text = "√" + (c * c + b * b);
                         return;
@@ -70,10 +69,9 @@ namespace Geometry
                 }
                 else if (b == 0)
                 {
-                    double S1 = (Math.Sqrt(a * a - c * c));
-                    string s2 = S1.ToString();
-                    int s1 = (s2.Length - 1) - s2.IndexOf(".");
-                    if (s1 > 10)
+                    string s2 = Math.Sqrt(a * a - c * c).ToString();
+                    int 小数位数 = (s2.Length - 1) - s2.IndexOf(".");
+                    if (小数位数 > 10)
                     {
                         udofs2.Text = "√" + (a * a - c * c);
                         return;
@@ -86,10 +84,9 @@ namespace Geometry
                 }
                 else if (c == 0)
                 {
-                    double S1 = (Math.Sqrt(a * a - b * b));
-                    string s2 = S1.ToString();
-                    int s1 = (s2.Length - 1) - s2.IndexOf(".");
-                    if (s1 > 10)
+                    string s2 = Math.Sqrt(a * a - b * b).ToString();
+                    int 小数位数 = (s2.Length - 1) - s2.IndexOf(".");
+                    if (小数位数 > 10)
                     {
                         udofs3.Text = "√" + (a * a - b * b);
                         return;
@@ -296,7 +293,7 @@ namespace Geometry
         private void 边长计算_Click(object sender, EventArgs e)
         {
             double x = 0, y = 0, z = 0;
-            int SQRT;
+            int 小数位数;
             switch (cbofre.Text)
             {
                 case "直角三角形":
@@ -362,8 +359,8 @@ namespace Geometry
                         if (y == 0)
                         {
                             y = z;
-                            SQRT = (Math.Sqrt((x * x) / 2).ToString().Length - 1) - Math.Sqrt((x * x) / 2).ToString().IndexOf(".");
-                            if ((不保留根号.Checked == true) || ((自动选择.Checked == true) && (SQRT <= 10)))
+                            小数位数 = (Math.Sqrt((x * x) / 2).ToString().Length - 1) - Math.Sqrt((x * x) / 2).ToString().IndexOf(".");
+                            if ((不保留根号.Checked == true) || ((自动选择.Checked == true) && (小数位数 <= 10)))
                             {
                                 udofs2.Text = Math.Sqrt((x * x) / 2).ToString();
                                 udofs3.Text = udofs2.Text;

@@ -23,8 +23,8 @@ namespace 几何计算方法
                     {
                         double x = Math.Sqrt((double)(a * a) + (double)(b * b));
                         string aa = x.ToString();
-                        int nn = aa.Length - aa.IndexOf('.') - 1;
-                        if (nn < 5)
+                        int 小数位数 = aa.Length - aa.IndexOf('.') - 1;
+                        if (小数位数 < 5)
                         {
                             return aa;
                         }
@@ -51,8 +51,8 @@ namespace 几何计算方法
                     else
                     {
                         string aa = Math.Sqrt((double)(a * a) - (double)(b * b)).ToString();
-                        int nn = aa.Length - aa.IndexOf('.') - 1;
-                        if (nn < 5)
+                        int 小数位数 = aa.Length - aa.IndexOf('.') - 1;
+                        if (小数位数 < 5)
                         {
                             return aa;
                         }
