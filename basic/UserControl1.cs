@@ -275,10 +275,10 @@ namespace basic
                 if (zz < 0)
                 { 
                     zz = -zz;
-                    txtofcommon.Text = Math.Pow((double)zz, (1.000 / 3)).ToString().Insert(0,"-");
+                    txtofcommon.Text = Math.Pow(zz, (1.000 / 3)).ToString().Insert(0,"-");
                 }
                 else
-                    txtofcommon.Text = Math.Pow((double)zz, (1.000 / 3)).ToString();
+                    txtofcommon.Text = Math.Pow(zz, (1.000 / 3)).ToString();
 
             }
             catch(Exception exx) 

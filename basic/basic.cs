@@ -201,12 +201,9 @@ namespace basic
                     MSScriptControl.ScriptControl ctr = new MSScriptControl.ScriptControlClass();
                     ctr.Language = "JavaScript";
 
-                    string s1 = txtofcommon.Text;
-                    string s2 = s1.Replace("×", "*");
-                    string s3 = s2.Replace("÷", "/");
-                    string s4 = s3.Replace("√","Math.sqrt");
+                    string 算式 = txtofcommon.Text.Replace("×", "*").Replace("÷", "/").Replace("√", "Math.sqrt");
 
-                    object o = ctr.Eval(s4);
+                    object o = ctr.Eval(算式);
                     txtofcommon.Text = o.ToString();
                     Builderoffz.Remove(0, Builderoffz.Length);
                     Builderoffz.Append(txtofcommon.Text);
