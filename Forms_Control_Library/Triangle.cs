@@ -12,7 +12,7 @@ namespace Forms_Control_Library
 
 
 
-        public void Enabled()
+        public void 全部启用()
         {
             // 所有的组件均被启用
             this.s1.Enabled=true;
@@ -36,7 +36,7 @@ namespace Forms_Control_Library
             switch (comboBox1.Text)
             {
                 case "直角三角形":
-                    Enabled();
+                    全部启用();
                     a1.Text = "90";
                     a1.Enabled = false;
                     s3.Enabled = false;
@@ -45,12 +45,12 @@ namespace Forms_Control_Library
 
                 // 若是等腰三角形
                 case "等腰三角形":
-                    Enabled();
+                    全部启用();
                     a3.Enabled = false; s3.Enabled = false;
                     break;
                 // 若是等腰直角三角形
                 case "等腰直角三角形":
-                    Enabled();
+                    全部启用();
                     a1.Text = "90"; a2.Text = "45"; a3.Text = "45";
                     
                     a1.Enabled = false;
@@ -61,7 +61,7 @@ namespace Forms_Control_Library
                     break;
                 // 如果是其他种
                 case "其他三角形":
-                    Enabled();
+                    全部启用();
                     边长计算.Text = "边长取值范围计算";
                     内角计算.Text = "内角计算";
                     a3.Enabled = false;
@@ -69,7 +69,7 @@ namespace Forms_Control_Library
                     break;
                 // 如果是三角形的判定
                 case "三角形的判定":
-                    Enabled();
+                    全部启用();
                     边长计算.Enabled = false;
                     内角计算.Enabled = false;
                     break;
@@ -107,11 +107,11 @@ namespace Forms_Control_Library
                 // 求另一个边长（两个值都要求）
 
                 // 另一边长的第一个值
-                String a1;
-                a1 = Math.Sqrt((double)(a * a + b * b)).ToString();
-                if (a1.Contains("."))
+                String 斜边;
+                斜边 = Math.Sqrt((double)(a * a + b * b)).ToString();
+                if (斜边.Contains("."))
                 {
-                    a1 = "√" + (a * a + b * b).ToString();
+                    斜边 = "√" + (a * a + b * b).ToString();
                 }
 
                 // 另一边长的第二个值
@@ -119,15 +119,15 @@ namespace Forms_Control_Library
                 decimal min;
                 max = Math.Max(a, b);
                 min = Math.Min(a, b);
-                String a2;
-                a2 = Math.Sqrt((double)(max * max - min * min)).ToString();
-                if (a2.Contains("."))
+                String 直角边;
+                直角边 = Math.Sqrt((double)(max * max - min * min)).ToString();
+                if (直角边.Contains("."))
                 {
-                    a2 = "√" + (max * max - min * min).ToString();
+                    直角边 = "√" + (max * max - min * min).ToString();
                 }
 
                 // 输出
-                this.s3.Text = (a == b) ? a1 : a1 + "或" + a2;
+                this.s3.Text = (a == b) ? 斜边 : 斜边 + "或" + 直角边;
                 return;
            }
 
