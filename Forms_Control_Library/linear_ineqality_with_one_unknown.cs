@@ -27,7 +27,7 @@ namespace Forms_Control_Library
         private ArrayList 取得每一项(String str)
         {
             ArrayList al = new ArrayList();
-            String temp = str.Remove(0, 0);
+            String temp = str;
             int i = 0;
             while (i < temp.Length)
             {
@@ -569,7 +569,6 @@ namespace Forms_Control_Library
                     }
                     break;
             }
-            result = result.Replace("+1x", "+x");
             result = result.Replace("+1x", "+x");
             if (result.StartsWith("+"))
             {
